@@ -1,0 +1,4 @@
+namespace BindingComboToEnum {
+    public partial class App : System.Windows.Application {
+    }
+}
