@@ -1,8 +1,5 @@
 namespace BindingComboToEnum {
     using System.Collections.Generic;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Markup;
     
     
     public partial class Window1 : System.Windows.Window {
