@@ -15,7 +15,7 @@ namespace BindingComboToEnum {
             combosSource.Add(Options.Option1);
             combosSource.Add(Options.Option2);
             combosSource.Add(Options.Option3);
-            ((Telerik.Windows.Controls.GridViewComboBoxColumn)(RadGridView1.Columns[0])).ItemsSource = combosSource;
+            ((Telerik.Windows.Controls.GridViewComboBoxColumn)RadGridView1.Columns[0]).ItemsSource = combosSource;
         }
     }
 }
